@@ -236,6 +236,14 @@ namespace nfse_zenterix {
         public ItemChoiceType ItemElementName;
     }
 
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd", IncludeInSchema=false)]
+    public enum ItemChoiceType
+    {
+        Cpf,
+
+        Cnpj,
+    }
+
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
     public class tcEndereco
     {
@@ -281,6 +289,15 @@ namespace nfse_zenterix {
         public int CodigoMunicipio;
 
         public string Uf;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    public class tcDeclaracaoPrestacaoServico
+    {
+        public tcInfDeclaracaoPrestacaoServico InfDeclaracaoPrestacaoServico;
+
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+        public SignatureType Signature;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
@@ -521,6 +538,20 @@ namespace nfse_zenterix {
         public byte[] PgenCounter;
     }
 
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+    public class SignatureType
+    {
+        /// <summary>
+        /// The signature's child elements are kept as read and written back unchanged. Signing and
+        /// checking work on the XML itself (System.Security.Cryptography.Xml).
+        /// </summary>
+        [System.Xml.Serialization.XmlAnyElementAttribute()]
+        public System.Xml.XmlElement[] Any;
+
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="ID")]
+        public string Id;
+    }
+
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
     public class tcCancelamentoNfse
     {
@@ -542,6 +573,15 @@ namespace nfse_zenterix {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string Id;
+    }
+
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    public class tcPedidoCancelamento
+    {
+        public tcInfPedidoCancelamento InfPedidoCancelamento;
+
+        [System.Xml.Serialization.XmlElementAttribute(Namespace="http://www.w3.org/2000/09/xmldsig#")]
+        public SignatureType Signature;
     }
 
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]

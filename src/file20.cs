@@ -68,6 +68,18 @@ namespace nfse_zenterix {
         public ItemChoiceType2 ItemElementName;
     }
     
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IncludeInSchema=false)]
+    public enum ItemChoiceType2 {
+        
+        DataRecebimento,
+        
+        NumeroLote,
+        
+        Protocolo,
+        
+        ListaMensagemRetorno,
+    }
+    
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     [System.Xml.Serialization.XmlRootAttribute("EnviarLoteRpsSincronoEnvio", Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public partial class EnviarLoteRpsSincronoEnvio {

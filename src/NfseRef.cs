@@ -1,6 +1,6 @@
 namespace nfse_zenterix {
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public class ListaMensagemRetornoLote
     {
         /// <summary>
@@ -11,7 +11,7 @@ namespace nfse_zenterix {
         public tcMensagemRetornoLote[] MensagemRetorno;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcMensagemRetornoLote
     {
         public tcIdentificacaoRps IdentificacaoRps;
@@ -21,7 +21,7 @@ namespace nfse_zenterix {
         public string Mensagem;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcIdentificacaoRps
     {
         /// <summary>
@@ -40,8 +40,8 @@ namespace nfse_zenterix {
         public sbyte Tipo;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public class ListaMensagemRetorno
     {
         /// <summary>
@@ -52,7 +52,7 @@ namespace nfse_zenterix {
         public tcMensagemRetorno[] MensagemRetorno;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcMensagemRetorno
     {
         public string Codigo;
@@ -62,8 +62,8 @@ namespace nfse_zenterix {
         public string Correcao;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public class ListaMensagemAlertaRetorno
     {
         /// <summary>
@@ -74,8 +74,8 @@ namespace nfse_zenterix {
         public tcMensagemRetorno[] MensagemRetorno;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public class cabecalho
     {
         [System.Xml.Serialization.XmlElementAttribute(DataType="token")]
@@ -92,8 +92,8 @@ namespace nfse_zenterix {
     /// The root element is named CompNfse rather than the class name. Cancellation and substitution
     /// are optional siblings of Nfse and are left out when null.
     /// </summary>
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
-    [System.Xml.Serialization.XmlRootAttribute("CompNfse", Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlRootAttribute("CompNfse", Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public class tcCompNfse
     {
         public tcNfse Nfse;
@@ -103,7 +103,7 @@ namespace nfse_zenterix {
         public tcSubstituicaoNfse NfseSubstituicao;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcNfse
     {
         public tcInfNfse InfNfse;
@@ -119,7 +119,7 @@ namespace nfse_zenterix {
         public string versao;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcInfNfse
     {
         /// <summary>
@@ -167,7 +167,7 @@ namespace nfse_zenterix {
         public string Id;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcValoresNfse
     {
         public decimal BaseCalculo;
@@ -193,7 +193,7 @@ namespace nfse_zenterix {
         public decimal ValorLiquidoNfse;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcDadosPrestador
     {
         public tcIdentificacaoPrestador IdentificacaoPrestador;
@@ -207,7 +207,7 @@ namespace nfse_zenterix {
         public tcContato Contato;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcIdentificacaoPrestador
     {
         public tcCpfCnpj CpfCnpj;
@@ -215,7 +215,7 @@ namespace nfse_zenterix {
         public string InscricaoMunicipal;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcCpfCnpj
     {
         /// <summary>
@@ -236,7 +236,7 @@ namespace nfse_zenterix {
         public ItemChoiceType ItemElementName;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd", IncludeInSchema=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IncludeInSchema=false)]
     public enum ItemChoiceType
     {
         Cpf,
@@ -244,7 +244,7 @@ namespace nfse_zenterix {
         Cnpj,
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcEndereco
     {
         /// <summary>
@@ -275,7 +275,7 @@ namespace nfse_zenterix {
         public string Cep;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcContato
     {
         public string Telefone;
@@ -283,7 +283,7 @@ namespace nfse_zenterix {
         public string Email;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcIdentificacaoOrgaoGerador
     {
         public int CodigoMunicipio;
@@ -291,7 +291,7 @@ namespace nfse_zenterix {
         public string Uf;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcDeclaracaoPrestacaoServico
     {
         public tcInfDeclaracaoPrestacaoServico InfDeclaracaoPrestacaoServico;
@@ -300,7 +300,7 @@ namespace nfse_zenterix {
         public SignatureType Signature;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcInfDeclaracaoPrestacaoServico
     {
         public tcInfRps Rps;
@@ -339,7 +339,7 @@ namespace nfse_zenterix {
         public string Id;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcInfRps
     {
         public tcIdentificacaoRps IdentificacaoRps;
@@ -358,7 +358,7 @@ namespace nfse_zenterix {
         public string Id;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcDadosServico
     {
         public tcValoresDeclaracaoServico Valores;
@@ -399,7 +399,7 @@ namespace nfse_zenterix {
         public string NumeroProcesso;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcValoresDeclaracaoServico
     {
         public decimal ValorServicos;
@@ -464,7 +464,7 @@ namespace nfse_zenterix {
         public bool DescontoCondicionadoSpecified;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcDadosTomador
     {
         public tcIdentificacaoTomador IdentificacaoTomador;
@@ -476,7 +476,7 @@ namespace nfse_zenterix {
         public tcContato Contato;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcIdentificacaoTomador
     {
         public tcCpfCnpj CpfCnpj;
@@ -484,7 +484,7 @@ namespace nfse_zenterix {
         public string InscricaoMunicipal;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcDadosIntermediario
     {
         public tcIdentificacaoIntermediario IdentificacaoIntermediario;
@@ -492,7 +492,7 @@ namespace nfse_zenterix {
         public string RazaoSocial;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcIdentificacaoIntermediario
     {
         public tcCpfCnpj CpfCnpj;
@@ -500,7 +500,7 @@ namespace nfse_zenterix {
         public string InscricaoMunicipal;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcDadosConstrucaoCivil
     {
         public string CodigoObra;
@@ -552,7 +552,7 @@ namespace nfse_zenterix {
         public string Id;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcCancelamentoNfse
     {
         public tcConfirmacaoCancelamento Confirmacao;
@@ -564,7 +564,7 @@ namespace nfse_zenterix {
         public string versao;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcConfirmacaoCancelamento
     {
         public tcPedidoCancelamento Pedido;
@@ -575,7 +575,7 @@ namespace nfse_zenterix {
         public string Id;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcPedidoCancelamento
     {
         public tcInfPedidoCancelamento InfPedidoCancelamento;
@@ -584,7 +584,7 @@ namespace nfse_zenterix {
         public SignatureType Signature;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcInfPedidoCancelamento
     {
         public tcIdentificacaoNfse IdentificacaoNfse;
@@ -601,7 +601,7 @@ namespace nfse_zenterix {
         public string Id;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcIdentificacaoNfse
     {
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
@@ -614,7 +614,7 @@ namespace nfse_zenterix {
         public int CodigoMunicipio;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcSubstituicaoNfse
     {
         public tcInfSubstituicaoNfse SubstituicaoNfse;
@@ -630,7 +630,7 @@ namespace nfse_zenterix {
         public string versao;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public class tcInfSubstituicaoNfse
     {
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
@@ -640,8 +640,8 @@ namespace nfse_zenterix {
         public string Id;
     }
 
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd")]
-    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacao.nfse-provider.example/schema/nfse_v201.xsd", IsNullable=false)]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public class EnviarLoteRpsEnvio
     {
         public tcLoteRps LoteRps;

@@ -55,7 +55,7 @@ namespace nfse_zenterix {
         [System.Xml.Serialization.XmlElementAttribute("DataRecebimento", typeof(System.DateTime))]
         [System.Xml.Serialization.XmlElementAttribute("NumeroLote", typeof(string), DataType="nonNegativeInteger")]
         [System.Xml.Serialization.XmlElementAttribute("Protocolo", typeof(string))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
         public object Item;
         
@@ -118,8 +118,8 @@ namespace nfse_zenterix {
         /// runtime type. Each of the three types is distinct, so the mapping is unambiguous.
         /// Assigning any other type to Item makes serialization fail.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetornoLote", typeof(tcMensagemRetornoLote[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetornoLote", typeof(ListaMensagemRetornoLote))]
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(EnviarLoteRpsSincronoRespostaListaNfse))]
         public object Item;
     }
@@ -148,7 +148,7 @@ namespace nfse_zenterix {
         /// The response holds either a list of messages or a ListaNfse, never both. Test Item's
         /// type to tell success from error.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(GerarNfseRespostaListaNfse))]
         public object Item;
     }
@@ -174,10 +174,10 @@ namespace nfse_zenterix {
     public partial class CancelarNfseResposta {
         
         /// <summary>
-        /// Item is either ListaMensagemRetorno (tcMensagemRetorno[]) or RetCancelamento. Callers
+        /// Item is either ListaMensagemRetorno (ListaMensagemRetorno) or RetCancelamento. Callers
         /// must check the type before casting.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlElementAttribute("RetCancelamento", typeof(tcRetCancelamento))]
         public object Item;
     }
@@ -226,7 +226,7 @@ namespace nfse_zenterix {
         /// Item holds either the returned messages or the replacement result holding both the
         /// replaced invoice and the new one.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlElementAttribute("RetSubstituicao", typeof(SubstituirNfseRespostaRetSubstituicao))]
         public object Item;
     }
@@ -275,10 +275,10 @@ namespace nfse_zenterix {
         
         /// <summary>
         /// The element's name follows Item's runtime type. A batch-level message list uses
-        /// tcMensagemRetornoLote[], while general messages use tcMensagemRetorno[].
+        /// ListaMensagemRetornoLote, while general messages use ListaMensagemRetorno.
         /// </summary>
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetornoLote", typeof(tcMensagemRetornoLote[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetornoLote", typeof(ListaMensagemRetornoLote))]
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(ConsultarLoteRpsRespostaListaNfse))]
         public object Item;
     }
@@ -315,7 +315,7 @@ namespace nfse_zenterix {
         /// message list.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("CompNfse", typeof(tcCompNfse))]
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         public object Item;
     }
     
@@ -377,7 +377,7 @@ namespace nfse_zenterix {
     [System.Xml.Serialization.XmlRootAttribute("ConsultarNfseServicoPrestadoResposta", Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public partial class ConsultarNfseServicoPrestadoResposta {
         
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(ConsultarNfseServicoPrestadoRespostaListaNfse))]
         public object Item;
     }
@@ -456,7 +456,7 @@ namespace nfse_zenterix {
     [System.Xml.Serialization.XmlRootAttribute("ConsultarNfseServicoTomadoResposta", Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public partial class ConsultarNfseServicoTomadoResposta {
         
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(ConsultarNfseServicoTomadoRespostaListaNfse))]
         public object Item;
     }
@@ -502,7 +502,7 @@ namespace nfse_zenterix {
     [System.Xml.Serialization.XmlRootAttribute("ConsultarNfseFaixaResposta", Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IsNullable=false)]
     public partial class ConsultarNfseFaixaResposta {
         
-        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(tcMensagemRetorno[]))]
+        [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlElementAttribute("ListaNfse", typeof(ConsultarNfseFaixaRespostaListaNfse))]
         public object Item;
     }

@@ -48,24 +48,25 @@ namespace nfse_zenterix {
     public partial class EnviarLoteRpsResposta {
         
         /// <summary>
-        /// Only one of these four elements is read or written, and ItemElementName records which.
-        /// DataRecebimento, NumeroLote and Protocolo all land in Item, so its runtime type alone
-        /// does not tell them apart: NumeroLote and Protocolo are both strings.
+        /// Each element read lands in its own entry, and ItemElementName records each one's name at
+        /// the same index: NumeroLote, DataRecebimento and Protocolo together, or one
+        /// ListaMensagemRetorno. Runtime type alone does not tell them apart: NumeroLote and
+        /// Protocolo are both strings.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("DataRecebimento", typeof(System.DateTime))]
         [System.Xml.Serialization.XmlElementAttribute("NumeroLote", typeof(string), DataType="nonNegativeInteger")]
         [System.Xml.Serialization.XmlElementAttribute("Protocolo", typeof(string))]
         [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
         [System.Xml.Serialization.XmlChoiceIdentifierAttribute("ItemElementName")]
-        public object Item;
+        public object[] Item;
         
         /// <summary>
-        /// The serializer never emits this as XML. It picks which element name Item is written
-        /// under, so set it to match Item before serializing. After deserializing, read it before
-        /// casting Item.
+        /// The serializer never emits this as XML. Its entries pick the element name each entry of
+        /// Item is written under, so set them to match Item before serializing. After
+        /// deserializing, read them before casting Item's entries.
         /// </summary>
         [System.Xml.Serialization.XmlIgnoreAttribute()]
-        public ItemChoiceType2 ItemElementName;
+        public ItemChoiceType2[] ItemElementName;
     }
     
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd", IncludeInSchema=false)]

@@ -128,7 +128,8 @@ namespace nfse_zenterix {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://homologacaouba.versatecnologia.com.br/schema/nfse_v201.xsd")]
     public partial class EnviarLoteRpsSincronoRespostaListaNfse {
         
-        public tcCompNfse CompNfse;
+        [System.Xml.Serialization.XmlElementAttribute("CompNfse")]
+        public tcCompNfse[] CompNfse;
         
         [System.Xml.Serialization.XmlArrayItemAttribute("MensagemRetorno", IsNullable=false)]
         public tcMensagemRetorno[] ListaMensagemAlertaRetorno;

@@ -32,13 +32,13 @@ namespace nfse_zenterix.Tests
         [Fact]
         public void EnviarLoteRpsSincrono()
         {
-            var doc = Write(new EnviarLoteRpsSincronoEnvio { LoteRps = new tcLoteRps { NumeroLote = "2", QuantidadeRps = 1, ListaRps = new[] { Rps("11") } } });
+            var doc = Write(new EnviarLoteRpsSincronoEnvio { LoteRps = new tcLoteRps { NumeroLote = "2", QuantidadeRps = 2, ListaRps = new[] { Rps("11"), Rps("13") } } });
             Assert.NotNull(doc.Root.Element(N("LoteRps")).Element(N("ListaRps")).Element(N("Rps")));
 
-            var answer = Answer<EnviarLoteRpsSincronoResposta>("<NumeroLote>2</NumeroLote><Protocolo>P2</Protocolo><ListaNfse>" + CompNfse("900") +
+            var answer = Answer<EnviarLoteRpsSincronoResposta>("<NumeroLote>2</NumeroLote><Protocolo>P2</Protocolo><ListaNfse>" + CompNfse("900") + CompNfse("902") +
                 "<ListaMensagemAlertaRetorno><MensagemRetorno><Codigo>A1</Codigo><Mensagem>Aviso</Mensagem></MensagemRetorno></ListaMensagemAlertaRetorno></ListaNfse>");
             var lista = Assert.IsType<EnviarLoteRpsSincronoRespostaListaNfse>(answer.Item);
-            Assert.Equal("900", lista.CompNfse.Nfse.InfNfse.Numero);
+            Assert.Equal(new[] { "900", "902" }, lista.CompNfse.Select(c => c.Nfse.InfNfse.Numero));
             Assert.Equal("A1", Assert.Single(lista.ListaMensagemAlertaRetorno).Codigo);
             Assert.Equal("P2", answer.Protocolo);
             Assert.False(answer.DataRecebimentoSpecified);

@@ -7,9 +7,8 @@ namespace nfse_zenterix {
     public partial class tcLoteRps {
         
         /// <summary>
-        /// The value is kept as a string so it can carry any length of digits. XmlSerializer still
-        /// checks it as nonNegativeInteger when serializing, so a sign, a decimal point or letters
-        /// fail.
+        /// The value is kept as a string so it can carry any length of digits. XmlSerializer writes
+        /// the text as given, without checking it, so callers supply the digits themselves.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(DataType="nonNegativeInteger")]
         public string NumeroLote;
@@ -176,7 +175,7 @@ namespace nfse_zenterix {
     public partial class CancelarNfseResposta {
         
         /// <summary>
-        /// Item is either ListaMensagemRetorno (ListaMensagemRetorno) or RetCancelamento. Callers
+        /// Item is either ListaMensagemRetorno or RetCancelamento. Callers
         /// must check the type before casting.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("ListaMensagemRetorno", typeof(ListaMensagemRetorno))]
